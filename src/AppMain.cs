@@ -1969,7 +1969,7 @@ namespace Veldadex.Main
                         // resulting exception is caught below as a format error.
                         for (int j = 0; j < this.GetTxtData(line).Length; j++)
                         {
-                            cells[i + 1, j] = this.GetTxtData(line)[j].ToString();
+                            cells[i, j] = this.GetTxtData(line)[j].ToString();
                         }
                     }
                 }
@@ -2313,6 +2313,7 @@ namespace Veldadex.Main
                                 details.Insert(0, new DataDetail(1, lines[index].Substring(1, 6).Trim(), double.Parse(lines[index].Substring(7, 9).Trim()), double.Parse(lines[index].Substring(0x1d, 9).Trim())));
                                 continue;
                             }
+                            stationNumber++;
                             // Each station's columns are built as parallel newline-separated
                             // strings: back on the first row, intermediates ("K") in the middle,
                             // fore last. Row counts must stay equal for the report to line them
