@@ -13,6 +13,7 @@ lib="$here/build/libptyioctl.so"
 
 case "${1:-}" in
   start)
+    "$0" stop
     mkdir -p "$here/build"
     gcc -shared -fPIC -O2 -o "$lib" "$here/ptyioctl.c" -ldl
     socat "pty,raw,echo=0,link=$port" "pty,raw,echo=0,link=$peer" &
