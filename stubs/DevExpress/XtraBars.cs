@@ -250,6 +250,7 @@ namespace DevExpress.XtraBars
             }
             link.AutoSize = false;
             link.Width = info.Width > 0 ? info.Width : 80;
+            link.Control.MinimumSize = new Size(link.Width, 0);
             link.TextChanged += delegate { Typed(link.Text); };
             repository.Changed += delegate { UpdateLink(link); };
             return link;

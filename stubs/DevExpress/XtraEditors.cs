@@ -45,6 +45,7 @@ namespace DevExpress.Utils
                 preview.Text = "Print Preview";
                 preview.Size = new Size(1000, 700);
                 preview.Controls.Add(page);
+                preview.Shown += delegate { page.Select(0, 0); };
                 preview.ShowDialog();
             }
         }
