@@ -45,7 +45,6 @@ namespace DevExpress.XtraRichEdit
     {
         private readonly List<string> history = new List<string>();
         private int current;
-        private bool loading;
 
         public RichEditControl()
         {
@@ -65,15 +64,19 @@ namespace DevExpress.XtraRichEdit
         /// <summary>Whether the user changed the text since it was set, created or saved.</summary>
         public new bool Modified { get; set; }
 
-        /// <summary>The text with its lines joined by "\r\n", whatever breaks it was given.</summary>
+        /// <summary>
+        /// The text with its lines joined by "\r\n", whatever breaks it was given. Setting it loads a
+        /// new document, which has no undo history yet.
+        /// </summary>
         public override string Text
         {
             get { return Normalize(base.Text); }
             set
             {
-                loading = true;
-                base.Text = Normalize(value);
-                loading = false;
+                history.Clear();
+                history.Add(Normalize(value));
+                current = 0;
+                base.Text = history[0];
                 Modified = false;
             }
         }
@@ -91,9 +94,7 @@ namespace DevExpress.XtraRichEdit
                 if (target >= 0 && target < history.Count)
                 {
                     current = target;
-                    loading = true;
                     base.Text = history[current];
-                    loading = false;
                     Modified = true;
                 }
             });
@@ -105,7 +106,7 @@ namespace DevExpress.XtraRichEdit
             PreviewWindow.Show(Text, Font);
         }
 
-        /// <summary>Every change of the text, typed or set, is a step that Undo can take back.</summary>
+        /// <summary>Every edit of the text is a step that Undo can take back.</summary>
         protected override void OnTextChanged(EventArgs e)
         {
             string text = Normalize(base.Text);
@@ -114,10 +115,7 @@ namespace DevExpress.XtraRichEdit
                 history.RemoveRange(current + 1, history.Count - current - 1);
                 history.Add(text);
                 current++;
-                if (!loading)
-                {
-                    Modified = true;
-                }
+                Modified = true;
             }
             base.OnTextChanged(e);
         }
