@@ -948,8 +948,8 @@ namespace Veldadex.Main
         {
             try
             {
-                // The menu items share this handler and are told apart by Tag. Exceptions from any
-                // action are swallowed, so a failing export or save gives no message.
+                // The menu items share this handler and are told apart by Tag. An exception from
+                // any action is shown in a message.
                 switch (e.Item.Tag.ToString())
                 {
                     case "add":
@@ -999,8 +999,9 @@ namespace Veldadex.Main
                         return;
                 }
             }
-            catch
+            catch (Exception exception)
             {
+                MessageBox.Show(exception.Message);
             }
         }
 
@@ -1021,9 +1022,8 @@ namespace Veldadex.Main
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 this.fileName = dialog.FileName;
-                // The file is read with StreamReader's default UTF-8 detection, but saves use
-                // Encoding.Default. A file with non-ASCII text can change on a round trip.
-                StreamReader reader = new StreamReader(this.fileName);
+                // The file is read in Encoding.Default, as saves write it.
+                StreamReader reader = new StreamReader(this.fileName, Encoding.Default);
                 this.richEditMain.Text = reader.ReadToEnd();
                 reader.Close();
             }
@@ -1075,9 +1075,11 @@ namespace Veldadex.Main
         {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "Data Files(*.L)|*.L|Text Files(*.txt)|*.txt";
-            // The dialog result is ignored. Cancel leaves FileName empty, which skips the write
-            // but also clears the remembered file name.
-            dialog.ShowDialog();
+            // Cancel keeps the remembered file name.
+            if (dialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             this.fileName = dialog.FileName;
             if (!(this.fileName.Trim() == ""))
             {

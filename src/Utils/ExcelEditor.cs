@@ -22,6 +22,7 @@ namespace Veldadex.Main.Utils
                 dlg.Title = "Save file";
                 dlg.CreatePrompt = false;
                 dlg.ShowDialog();
+                ApplicationClass excel = null;
                 try
                 {
                     string FilePath = dlg.FileName;
@@ -30,7 +31,7 @@ namespace Veldadex.Main.Utils
                     if (FilePath.Length != 0)
                     {
                         Missing miss = Missing.Value;
-                        ApplicationClass excel = new ApplicationClass();
+                        excel = new ApplicationClass();
                         // With alerts off, SaveAs replaces an existing file of the same name
                         // without asking.
                         excel.DisplayAlerts = false;
@@ -97,8 +98,12 @@ namespace Veldadex.Main.Utils
                 }
                 catch (Exception e)
                 {
-                    // Any failure, including an index outside arr, ends the export here with only
-                    // the message shown.
+                    // Any failure, including an index outside arr, ends the export here. Excel is
+                    // quit, so no hidden Excel process keeps running and holding the workbook.
+                    if (excel != null)
+                    {
+                        excel.Quit();
+                    }
                     MessageBox.Show(e.Message);
                 }
         }

@@ -1668,7 +1668,7 @@ namespace Veldadex.Main.report {
             BottomMargin,
             ReportHeader,
             PageHeader});
-            DataMember = "ds4Table";
+            DataMember = "wfcTable";
             DataSource = ds4result1;
             Margins = new System.Drawing.Printing.Margins(51, 57, 70, 100);
             Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] {

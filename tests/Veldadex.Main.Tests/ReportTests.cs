@@ -167,6 +167,7 @@ namespace Veldadex.Main.Tests
             foreach (var report in reports)
             {
                 Assert.All(report.Item3, name => Assert.NotNull(report.Item1.Parameters[name]));
+                Assert.Equal(report.Item2, report.Item1.DataMember);
                 var bindings = report.Item1.Bands.SelectMany(Descendants).SelectMany(c => c.DataBindings).ToList();
                 Assert.Contains(bindings, b => b.Parameter == null);
                 foreach (XRBinding binding in bindings)
