@@ -824,8 +824,7 @@ namespace Veldadex.Main
                         // order is None 0, Odd 1, Even 2, which is not the order the combo lists
                         // them in.
                         this.ss_port.StopBits = 0;
-                        // 0x3e8 is 1000 ms.
-                        this.ss_port.ReadTimeout = 0x3e8;
+                        this.ss_port.ReadTimeout = 1000;
                         string parity = this.barEditItemParitys.EditValue.ToString().Trim();
                         if (parity == "None")
                         {
@@ -913,8 +912,8 @@ namespace Veldadex.Main
             {
                 while (this.ss_port.IsOpen)
                 {
-                    // At most 0x100 bytes are read per call. Bytes outside ASCII turn into '?'.
-                    string msg = Encoding.ASCII.GetString(this.ss_port.Read(0x100));
+                    // At most 256 bytes are read per call. Bytes outside ASCII turn into '?'.
+                    string msg = Encoding.ASCII.GetString(this.ss_port.Read(256));
                     if (!"".Equals(msg))
                     {
                         this.WriteToRichEdit(msg);
@@ -1136,8 +1135,7 @@ namespace Veldadex.Main
                 int istyle = 0;
                 bool noI = true;
                 // A first line shorter than 80 characters marks the DL-202 layout, which always
-                // uses the single back/fore style 3. Longer lines read the style digit from column
-                // 0x53.
+                // uses the single back/fore style 3. Longer lines read the style digit from column 83.
                 if (line.Length < 80)
                 {
                     type = "DL-202";
@@ -1177,8 +1175,8 @@ namespace Veldadex.Main
                         {
                             if ("I".Equals(line.Substring(0, 1)))
                             {
-                                // Columns 0x22 to 0x27 hold the station number of a reading line.
-                                station = line.Substring(0x22, 6);
+                                // Columns 34 to 39 hold the station number of a reading line.
+                                station = line.Substring(34, 6);
                             }
                             if ("V".Equals(line.Substring(0, 1)) && (line.Contains("GO") && line.Contains("END")))
                             {
@@ -1192,7 +1190,7 @@ namespace Veldadex.Main
                         {
                             if ("I".Equals(line.Substring(0, 1)))
                             {
-                                station = line.Substring(0x22, 6);
+                                station = line.Substring(34, 6);
                                 noI = false;
                             }
                             line = strReader.ReadLine();
@@ -1219,7 +1217,7 @@ namespace Veldadex.Main
                         {
                             if ("I".Equals(line.Substring(0, 1)))
                             {
-                                station = line.Substring(0x22, 6);
+                                station = line.Substring(34, 6);
                             }
                             line = strReader.ReadLine();
                         }
@@ -1367,9 +1365,9 @@ namespace Veldadex.Main
 
         private int GetWay(string str)
         {
-            // The traverse style is a single digit at column 0x53 of the header. int.Parse throws
+            // The traverse style is a single digit at column 83 of the header. int.Parse throws
             // if it is not a digit.
-            return int.Parse(str.Substring(0x53, 1));
+            return int.Parse(str.Substring(83, 1));
         }
 
         private ds4result CreateDS4()
@@ -1409,7 +1407,7 @@ namespace Veldadex.Main
                         {
                             iRead1 = double.Parse(line.Substring(1, 9).Trim());
                             iDist1 = double.Parse(line.Substring(12, 9).Trim());
-                            pointNum = line.Substring(0x2e, 8).Trim();
+                            pointNum = line.Substring(46, 8).Trim();
                         }
                         else if (iCount == 2)
                         {
@@ -1504,11 +1502,11 @@ namespace Veldadex.Main
                     {
                         try
                         {
-                            // Column 0x10 is the running height and column 0x12 is AdjustedH. With
+                            // Column 16 is the running height and column 18 is AdjustedH. With
                             // closeError 0.010 over 4 stations, rows 0 to 3 gain 0.0025, 0.005,
                             // 0.0075 and 0.010, so the last row meets the known height.
-                            adjustedH = reader.GetDouble(0x10) + ((closeError * (index + 1)) / stationCount);
-                            result.ds4Table[index][0x12] = adjustedH;
+                            adjustedH = reader.GetDouble(16) + ((closeError * (index + 1)) / stationCount);
+                            result.ds4Table[index][18] = adjustedH;
                             index++;
                         }
                         catch (Exception exception)
@@ -1525,8 +1523,8 @@ namespace Veldadex.Main
                         {
                             // Column 15 is the cumulative distance totalDist. A row at 250 m of a
                             // 1000 m line with closeError 0.010 gains 0.0025.
-                            adjustedH = reader.GetDouble(0x10) + ((closeError * reader.GetDouble(15)) / totalDist);
-                            result.ds4Table[index][0x12] = adjustedH;
+                            adjustedH = reader.GetDouble(16) + ((closeError * reader.GetDouble(15)) / totalDist);
+                            result.ds4Table[index][18] = adjustedH;
                             index++;
                         }
                         catch (Exception exception)
@@ -1563,10 +1561,10 @@ namespace Veldadex.Main
                 // station's "G" comes from this line.
                 if ("DL-202".Equals(type))
                 {
-                    height = double.Parse(line.Substring(0x1d, 9).Trim());
+                    height = double.Parse(line.Substring(29, 9).Trim());
                     readCount++;
                     gRead = double.Parse(line.Substring(7, 9).Trim());
-                    gDist = double.Parse(line.Substring(0x12, 9).Trim());
+                    gDist = double.Parse(line.Substring(18, 9).Trim());
                 }
                 else if ("DL-300".Equals(type))
                 {
@@ -1594,12 +1592,12 @@ namespace Veldadex.Main
                         {
                             iRead = double.Parse(line.Substring(1, 9).Trim());
                             iDist = double.Parse(line.Substring(12, 9).Trim());
-                            pointNum = line.Substring(0x2e, 8).Trim();
+                            pointNum = line.Substring(46, 8).Trim();
                         }
                         else if ("DL-202".Equals(type))
                         {
                             iRead = double.Parse(line.Substring(7, 9).Trim());
-                            iDist = double.Parse(line.Substring(0x12, 9).Trim());
+                            iDist = double.Parse(line.Substring(18, 9).Trim());
                             pointNum = line.Substring(1, 6).Trim();
                         }
                     }
@@ -1623,7 +1621,7 @@ namespace Veldadex.Main
                         else if ("DL-202".Equals(type))
                         {
                             gRead = double.Parse(line.Substring(7, 9).Trim());
-                            gDist = double.Parse(line.Substring(0x12, 9).Trim());
+                            gDist = double.Parse(line.Substring(18, 9).Trim());
                         }
                     }
                     if (line.Substring(0, 1) == "B")
@@ -1755,7 +1753,7 @@ namespace Veldadex.Main
                         {
                             iRead1 = double.Parse(line.Substring(1, 9).Trim());
                             iDist1 = double.Parse(line.Substring(12, 9).Trim());
-                            pointNum = line.Substring(0x2e, 8).Trim();
+                            pointNum = line.Substring(46, 8).Trim();
                         }
                         else if (iCount == 2)
                         {
@@ -1859,13 +1857,13 @@ namespace Veldadex.Main
                             // corrections of 0.00133, 0.00267 and 0.004 to forward rows 0 to 2.
                             if (index < forwardCount)
                             {
-                                adjustedH = reader.GetDouble(0x10) + ((halfError * (index + 1)) / forwardCount);
+                                adjustedH = reader.GetDouble(16) + ((halfError * (index + 1)) / forwardCount);
                             }
                             else
                             {
-                                adjustedH = (reader.GetDouble(0x10) + halfError) + ((halfError * ((index + 1) - forwardCount)) / (stationCount - forwardCount));
+                                adjustedH = (reader.GetDouble(16) + halfError) + ((halfError * ((index + 1) - forwardCount)) / (stationCount - forwardCount));
                             }
-                            result.wfcTable[index][0x12] = adjustedH;
+                            result.wfcTable[index][18] = adjustedH;
                             index++;
                         }
                         catch (Exception exception)
@@ -1885,13 +1883,13 @@ namespace Veldadex.Main
                             // is corrected by 0.002.
                             if (index < forwardCount)
                             {
-                                adjustedH = reader.GetDouble(0x10) + ((halfError * reader.GetDouble(15)) / forwardDist);
+                                adjustedH = reader.GetDouble(16) + ((halfError * reader.GetDouble(15)) / forwardDist);
                             }
                             else
                             {
-                                adjustedH = (reader.GetDouble(0x10) + halfError) + ((halfError * (reader.GetDouble(15) - forwardDist)) / (totalDist - forwardDist));
+                                adjustedH = (reader.GetDouble(16) + halfError) + ((halfError * (reader.GetDouble(15) - forwardDist)) / (totalDist - forwardDist));
                             }
-                            result.wfcTable[index][0x12] = adjustedH;
+                            result.wfcTable[index][18] = adjustedH;
                             index++;
                         }
                         catch (Exception exception)
@@ -1909,9 +1907,9 @@ namespace Veldadex.Main
         {
             if (str.Length < 80)
             {
-                return str.Substring(0x10, 2);
+                return str.Substring(16, 2);
             }
-            return str.Substring(0x13, 2);
+            return str.Substring(19, 2);
         }
 
         private string[] GetTxtData(string str)
@@ -1919,29 +1917,29 @@ namespace Veldadex.Main
             // The short DL-202 layout always yields seven fields.
             if (str.Length < 80)
             {
-                return new string[] { str.Substring(0, 1), str.Substring(1, 6), str.Substring(7, 9).Trim(), str.Substring(0x12, 9).Trim(), str.Substring(0x1d, 9).Trim(), str.Substring(40, 9).Trim(), str.Substring(0x34, 1) };
+                return new string[] { str.Substring(0, 1), str.Substring(1, 6), str.Substring(7, 9).Trim(), str.Substring(18, 9).Trim(), str.Substring(29, 9).Trim(), str.Substring(40, 9).Trim(), str.Substring(52, 1) };
             }
-            // Long-format readings ("I", "G", "S") yield twelve fields. Columns 0x53 and 0x54 hold
+            // Long-format readings ("I", "G", "S") yield twelve fields. Columns 83 and 84 hold
             // the style digit and a trailing 14-character field.
             if ((str.Substring(0, 1) == "I") || (str.Substring(0, 1) == "G") || (str.Substring(0, 1) == "S"))
             {
-                return new string[] { str.Substring(0, 1), str.Substring(1, 9).Trim(), str.Substring(12, 9).Trim(), str.Substring(0x17, 9).Trim(), str.Substring(0x22, 6), str.Substring(40, 4).Trim(), str.Substring(0x2e, 8), str.Substring(0x36, 8), str.Substring(0x3e, 2), str.Substring(0x40, 2), str.Substring(0x53, 1), str.Substring(0x54, 14).Trim() };
+                return new string[] { str.Substring(0, 1), str.Substring(1, 9).Trim(), str.Substring(12, 9).Trim(), str.Substring(23, 9).Trim(), str.Substring(34, 6), str.Substring(40, 4).Trim(), str.Substring(46, 8), str.Substring(54, 8), str.Substring(62, 2), str.Substring(64, 2), str.Substring(83, 1), str.Substring(84, 14).Trim() };
             }
             if (str.Substring(0, 1) == "B")
             {
-                return new string[] { str.Substring(0, 1), str.Substring(1, 8), str.Substring(10, 9), str.Substring(0x15, 4), str.Substring(0x1b, 0x30).Trim(), str.Substring(0x4b, 8), str.Substring(0x53, 1), str.Substring(0x54, 14).Trim() };
+                return new string[] { str.Substring(0, 1), str.Substring(1, 8), str.Substring(10, 9), str.Substring(21, 4), str.Substring(27, 48).Trim(), str.Substring(75, 8), str.Substring(83, 1), str.Substring(84, 14).Trim() };
             }
-            // "K" and "L" lines are read only up to column 0x70 plus 14, so they must be at least
+            // "K" and "L" lines are read only up to column 112 plus 14, so they must be at least
             // 126 characters long.
             if ((str.Substring(0, 1) == "K") || (str.Substring(0, 1) == "L"))
             {
-                return new string[] { str.Substring(0, 1), str.Substring(1, 9), str.Substring(12, 9), str.Substring(0x17, 9), str.Substring(0x22, 6), str.Substring(40, 4), str.Substring(0x2e, 8), str.Substring(0x36, 8), str.Substring(0x3e, 2), str.Substring(0x40, 0x30).Trim(), str.Substring(0x70, 14).Trim() };
+                return new string[] { str.Substring(0, 1), str.Substring(1, 9), str.Substring(12, 9), str.Substring(23, 9), str.Substring(34, 6), str.Substring(40, 4), str.Substring(46, 8), str.Substring(54, 8), str.Substring(62, 2), str.Substring(64, 48).Trim(), str.Substring(112, 14).Trim() };
             }
-            // "V" and "W" lines also run to 126 characters. Their field at 0x22 is nine characters
+            // "V" and "W" lines also run to 126 characters. Their field at 34 is nine characters
             // wide, not six.
             if ((str.Substring(0, 1) == "V") || (str.Substring(0, 1) == "W"))
             {
-                return new string[] { str.Substring(0, 1), str.Substring(1, 9), str.Substring(12, 9), str.Substring(0x17, 9), str.Substring(0x22, 9), str.Substring(0x2d, 1), str.Substring(0x2e, 8), str.Substring(0x36, 8), str.Substring(0x3e, 9), str.Substring(0x49, 0x20).Trim(), str.Substring(0x69, 7), str.Substring(0x70, 14).Trim() };
+                return new string[] { str.Substring(0, 1), str.Substring(1, 9), str.Substring(12, 9), str.Substring(23, 9), str.Substring(34, 9), str.Substring(45, 1), str.Substring(46, 8), str.Substring(54, 8), str.Substring(62, 9), str.Substring(73, 32).Trim(), str.Substring(105, 7), str.Substring(112, 14).Trim() };
             }
             return null;
         }
@@ -1980,15 +1978,15 @@ namespace Veldadex.Main
                     MessageBox.Show("The data is incomplete or has incorrect format,please import again!", "Notice", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                // The unit is taken from the header: columns 0x10 to 0x11 for short lines, 0x13 to
-                // 0x14 for long ones.
+                // The unit is taken from the header: columns 16 to 17 for short lines, 19 to 20
+                // for long ones.
                 ExcelEditor.ExportTOExcel2(cells, lines.Length, this.GetUnit(lines[0]));
             }
         }
 
         /// <summary>
         /// The FileFormat.para order does not follow the parameter order. Index 15 is weather and
-        /// 0x10 and 0x11 are road and sun, so a change in the dialog must be mirrored here.
+        /// 16 and 17 are road and sun, so a change in the dialog must be mirrored here.
         /// </summary>
         private void GenerateDS4Report(ds4result ds, int way)
         {
@@ -2009,8 +2007,8 @@ namespace Veldadex.Main
                 report.Parameters["p_weather"].Value = FileFormat.para[15].ToString();
                 report.Parameters["p_imaging"].Value = FileFormat.para[11].ToString();
                 report.Parameters["p_cloudage"].Value = FileFormat.para[13].ToString();
-                report.Parameters["p_road"].Value = FileFormat.para[0x10].ToString();
-                report.Parameters["p_sun"].Value = FileFormat.para[0x11].ToString();
+                report.Parameters["p_road"].Value = FileFormat.para[16].ToString();
+                report.Parameters["p_sun"].Value = FileFormat.para[17].ToString();
                 report.Parameters["p_temper"].Value = FileFormat.para[12].ToString();
                 report.Parameters["p_wind"].Value = FileFormat.para[14].ToString();
                 // The style digit picks the reading-order label: 1 prints "BFFB", 2 prints "BBFF".
@@ -2055,8 +2053,8 @@ namespace Veldadex.Main
                 report.Parameters["p_weather"].Value = FileFormat.para[15].ToString();
                 report.Parameters["p_imaging"].Value = FileFormat.para[11].ToString();
                 report.Parameters["p_cloudage"].Value = FileFormat.para[13].ToString();
-                report.Parameters["p_road"].Value = FileFormat.para[0x10].ToString();
-                report.Parameters["p_sun"].Value = FileFormat.para[0x11].ToString();
+                report.Parameters["p_road"].Value = FileFormat.para[16].ToString();
+                report.Parameters["p_sun"].Value = FileFormat.para[17].ToString();
                 report.Parameters["p_temper"].Value = FileFormat.para[12].ToString();
                 report.Parameters["p_wind"].Value = FileFormat.para[14].ToString();
                 report.Parameters["p_remarks"].Value = "BF";
@@ -2090,8 +2088,8 @@ namespace Veldadex.Main
                 report.Parameters["p_weather"].Value = FileFormat.para[15].ToString();
                 report.Parameters["p_imaging"].Value = FileFormat.para[11].ToString();
                 report.Parameters["p_cloudage"].Value = FileFormat.para[13].ToString();
-                report.Parameters["p_road"].Value = FileFormat.para[0x10].ToString();
-                report.Parameters["p_sun"].Value = FileFormat.para[0x11].ToString();
+                report.Parameters["p_road"].Value = FileFormat.para[16].ToString();
+                report.Parameters["p_sun"].Value = FileFormat.para[17].ToString();
                 report.Parameters["p_temper"].Value = FileFormat.para[12].ToString();
                 report.Parameters["p_wind"].Value = FileFormat.para[14].ToString();
                 report.DataSource = ds;
@@ -2114,7 +2112,7 @@ namespace Veldadex.Main
                 string str = strReader.ReadLine();
                 strReader.Close();
                 // Lines longer than 80 characters use the DL-300 header columns. The DL-202 header
-                // keeps its height at 0x1d, 11 characters wide.
+                // keeps its height at 29, 11 characters wide.
                 if (str.Length > 80)
                 {
                     report.Parameters["startPointNum"].Value = str.Substring(1, 8).Trim();
@@ -2123,7 +2121,7 @@ namespace Veldadex.Main
                 else
                 {
                     report.Parameters["startPointNum"].Value = str.Substring(1, 6).Trim();
-                    report.Parameters["startHeight"].Value = str.Substring(0x1d, 11).Trim();
+                    report.Parameters["startHeight"].Value = str.Substring(29, 11).Trim();
                 }
                 report.DataSource = ds;
                 report.DataMember = "giTable";
@@ -2152,7 +2150,7 @@ namespace Veldadex.Main
                 else
                 {
                     report.Parameters["startPointNum"].Value = str.Substring(1, 6).Trim();
-                    report.Parameters["startHeight"].Value = str.Substring(0x1d, 11).Trim();
+                    report.Parameters["startHeight"].Value = str.Substring(29, 11).Trim();
                 }
                 report.DataSource = ds;
                 report.DataMember = "giTable";
@@ -2312,7 +2310,7 @@ namespace Veldadex.Main
                                 heightText = "";
                                 // A repeated back sight on the same point discards the partial
                                 // station, including any intermediate readings.
-                                details.Insert(0, new DataDetail(1, lines[index].Substring(1, 6).Trim(), double.Parse(lines[index].Substring(7, 9).Trim()), double.Parse(lines[index].Substring(0x1d, 9).Trim())));
+                                details.Insert(0, new DataDetail(1, lines[index].Substring(1, 6).Trim(), double.Parse(lines[index].Substring(7, 9).Trim()), double.Parse(lines[index].Substring(29, 9).Trim())));
                                 continue;
                             }
                             stationNumber++;
@@ -2332,7 +2330,7 @@ namespace Veldadex.Main
                                 backText = backText + "\n";
                                 middleText = middleText + kLine.Substring(7, 9).Trim() + "\n";
                                 foreText = foreText + "\n";
-                                heightText = heightText + double.Parse(kLine.Substring(0x1d, 9).Trim()).ToString("F5") + "\n";
+                                heightText = heightText + double.Parse(kLine.Substring(29, 9).Trim()).ToString("F5") + "\n";
                             }
                             if (details.Count >= 2)
                             {
@@ -2360,11 +2358,11 @@ namespace Veldadex.Main
                         }
                         else if (kind == "G")
                         {
-                            details.Insert(0, new DataDetail(1, lines[index].Substring(1, 6).Trim(), double.Parse(lines[index].Substring(7, 9).Trim()), double.Parse(lines[index].Substring(0x1d, 9).Trim())));
+                            details.Insert(0, new DataDetail(1, lines[index].Substring(1, 6).Trim(), double.Parse(lines[index].Substring(7, 9).Trim()), double.Parse(lines[index].Substring(29, 9).Trim())));
                         }
                         else if (kind == "I")
                         {
-                            details.Add(new DataDetail(2, lines[index].Substring(1, 6).Trim(), double.Parse(lines[index].Substring(7, 9).Trim()), double.Parse(lines[index].Substring(0x1d, 9).Trim())));
+                            details.Add(new DataDetail(2, lines[index].Substring(1, 6).Trim(), double.Parse(lines[index].Substring(7, 9).Trim()), double.Parse(lines[index].Substring(29, 9).Trim())));
                         }
                     }
                     // The last station is flushed after the loop. With no readings at all,
@@ -2381,7 +2379,7 @@ namespace Veldadex.Main
                         backText = backText + "\n";
                         middleText = middleText + kLine.Substring(7, 9).Trim() + "\n";
                         foreText = foreText + "\n";
-                        heightText = heightText + double.Parse(kLine.Substring(0x1d, 9).Trim()).ToString("F5") + "\n";
+                        heightText = heightText + double.Parse(kLine.Substring(29, 9).Trim()).ToString("F5") + "\n";
                     }
                     if (details.Count >= 2)
                     {
@@ -2414,7 +2412,7 @@ namespace Veldadex.Main
                                 // A change in the station number column marks the start of a new
                                 // station. details must then hold a back and a fore entry, or the
                                 // [1] access throws.
-                                if (int.Parse(lines[index].Substring(0x22, 6).Trim()) != stationNumber)
+                                if (int.Parse(lines[index].Substring(34, 6).Trim()) != stationNumber)
                                 {
                                     stationNumber++;
                                     pointText = pointText + details[0].PointNum + "\n";
@@ -2425,11 +2423,11 @@ namespace Veldadex.Main
                                     while (queue.Count > 0)
                                     {
                                         string kLine = queue.Dequeue();
-                                        pointText = pointText + kLine.Substring(0x2e, 8).Trim() + "\n";
+                                        pointText = pointText + kLine.Substring(46, 8).Trim() + "\n";
                                         backText = backText + "\n";
                                         middleText = middleText + kLine.Substring(1, 9).Trim() + "\n";
                                         foreText = foreText + "\n";
-                                        heightText = heightText + double.Parse(kLine.Substring(0x17, 9).Trim()).ToString("F5") + "\n";
+                                        heightText = heightText + double.Parse(kLine.Substring(23, 9).Trim()).ToString("F5") + "\n";
                                     }
                                     pointText = pointText + details[1].PointNum;
                                     backText = backText + "\n";
@@ -2458,7 +2456,7 @@ namespace Veldadex.Main
                                     if (gCount == 1)
                                     {
                                         gRead = double.Parse(lines[index].Substring(1, 9).Trim());
-                                        gHeight = double.Parse(lines[index].Substring(0x17, 9).Trim());
+                                        gHeight = double.Parse(lines[index].Substring(23, 9).Trim());
                                     }
                                     else if (gCount == 2)
                                     {
@@ -2466,7 +2464,7 @@ namespace Veldadex.Main
                                         // Back entries go to the front of details and fore entries
                                         // to the back, so [0] is the back sight and [1] the fore
                                         // sight.
-                                        details.Insert(0, new DataDetail(1, lines[index].Substring(0x2e, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + gRead) / 2.0, (double.Parse(lines[index].Substring(0x17, 9).Trim()) + gHeight) / 2.0));
+                                        details.Insert(0, new DataDetail(1, lines[index].Substring(46, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + gRead) / 2.0, (double.Parse(lines[index].Substring(23, 9).Trim()) + gHeight) / 2.0));
                                     }
                                 }
                                 else if (kind == "I")
@@ -2475,12 +2473,12 @@ namespace Veldadex.Main
                                     if (iCount == 1)
                                     {
                                         iRead = double.Parse(lines[index].Substring(1, 9).Trim());
-                                        iHeight = double.Parse(lines[index].Substring(0x17, 9).Trim());
+                                        iHeight = double.Parse(lines[index].Substring(23, 9).Trim());
                                     }
                                     else if (iCount == 2)
                                     {
                                         iCount = 0;
-                                        details.Add(new DataDetail(2, lines[index].Substring(0x2e, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + iRead) / 2.0, (double.Parse(lines[index].Substring(0x17, 9).Trim()) + iHeight) / 2.0));
+                                        details.Add(new DataDetail(2, lines[index].Substring(46, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + iRead) / 2.0, (double.Parse(lines[index].Substring(23, 9).Trim()) + iHeight) / 2.0));
                                     }
                                 }
                             }
@@ -2495,11 +2493,11 @@ namespace Veldadex.Main
                             while (queue.Count > 0)
                             {
                                 string kLine = queue.Dequeue();
-                                pointText = pointText + kLine.Substring(0x2e, 8).Trim() + "\n";
+                                pointText = pointText + kLine.Substring(46, 8).Trim() + "\n";
                                 backText = backText + "\n";
                                 middleText = middleText + kLine.Substring(1, 9).Trim() + "\n";
                                 foreText = foreText + "\n";
-                                heightText = heightText + double.Parse(kLine.Substring(0x17, 9).Trim()).ToString("F5") + "\n";
+                                heightText = heightText + double.Parse(kLine.Substring(23, 9).Trim()).ToString("F5") + "\n";
                             }
                             if (details.Count >= 2)
                             {
@@ -2535,7 +2533,7 @@ namespace Veldadex.Main
                                 }
                                 // Unlike the other styles the number is parsed without Trim(),
                                 // although int.Parse accepts surrounding spaces.
-                                if (int.Parse(lines[index].Substring(0x22, 6)) != stationNumber)
+                                if (int.Parse(lines[index].Substring(34, 6)) != stationNumber)
                                 {
                                     stationNumber++;
                                     pointText = pointText + details[0].PointNum + "\n";
@@ -2546,11 +2544,11 @@ namespace Veldadex.Main
                                     while (queue.Count > 0)
                                     {
                                         string kLine = queue.Dequeue();
-                                        pointText = pointText + kLine.Substring(0x2e, 8).Trim() + "\n";
+                                        pointText = pointText + kLine.Substring(46, 8).Trim() + "\n";
                                         backText = backText + "\n";
                                         middleText = middleText + kLine.Substring(1, 9).Trim() + "\n";
                                         foreText = foreText + "\n";
-                                        heightText = heightText + double.Parse(kLine.Substring(0x17, 9).Trim()).ToString("F5") + "\n";
+                                        heightText = heightText + double.Parse(kLine.Substring(23, 9).Trim()).ToString("F5") + "\n";
                                     }
                                     pointText = pointText + details[1].PointNum;
                                     backText = backText + "\n";
@@ -2572,11 +2570,11 @@ namespace Veldadex.Main
                                 }
                                 else if (kind == "G")
                                 {
-                                    details.Insert(0, new DataDetail(1, lines[index].Substring(0x2e, 8).Trim(), double.Parse(lines[index].Substring(1, 9).Trim()), double.Parse(lines[index].Substring(0x17, 9).Trim())));
+                                    details.Insert(0, new DataDetail(1, lines[index].Substring(46, 8).Trim(), double.Parse(lines[index].Substring(1, 9).Trim()), double.Parse(lines[index].Substring(23, 9).Trim())));
                                 }
                                 else if (kind == "I")
                                 {
-                                    details.Add(new DataDetail(2, lines[index].Substring(0x2e, 8).Trim(), double.Parse(lines[index].Substring(1, 9).Trim()), double.Parse(lines[index].Substring(0x17, 9).Trim())));
+                                    details.Add(new DataDetail(2, lines[index].Substring(46, 8).Trim(), double.Parse(lines[index].Substring(1, 9).Trim()), double.Parse(lines[index].Substring(23, 9).Trim())));
                                 }
                             }
                             if (details.Count >= 1)
@@ -2590,11 +2588,11 @@ namespace Veldadex.Main
                             while (queue.Count > 0)
                             {
                                 string kLine = queue.Dequeue();
-                                pointText = pointText + kLine.Substring(0x2e, 8).Trim() + "\n";
+                                pointText = pointText + kLine.Substring(46, 8).Trim() + "\n";
                                 backText = backText + "\n";
                                 middleText = middleText + kLine.Substring(1, 9).Trim() + "\n";
                                 foreText = foreText + "\n";
-                                heightText = heightText + double.Parse(kLine.Substring(0x17, 9).Trim()).ToString("F5") + "\n";
+                                heightText = heightText + double.Parse(kLine.Substring(23, 9).Trim()).ToString("F5") + "\n";
                             }
                             if (details.Count >= 2)
                             {
@@ -2641,7 +2639,7 @@ namespace Veldadex.Main
                                 // The offset is added before the comparison. Without it the first
                                 // return station would look like no change from the last outward
                                 // one.
-                                if (int.Parse(lines[index].Substring(0x22, 6).Trim()) + stationOffset != stationNumber)
+                                if (int.Parse(lines[index].Substring(34, 6).Trim()) + stationOffset != stationNumber)
                                 {
                                     stationNumber++;
                                     pointText = pointText + details[0].PointNum + "\n";
@@ -2652,11 +2650,11 @@ namespace Veldadex.Main
                                     while (queue.Count > 0)
                                     {
                                         string kLine = queue.Dequeue();
-                                        pointText = pointText + kLine.Substring(0x2e, 8).Trim() + "\n";
+                                        pointText = pointText + kLine.Substring(46, 8).Trim() + "\n";
                                         backText = backText + "\n";
                                         middleText = middleText + kLine.Substring(1, 9).Trim() + "\n";
                                         foreText = foreText + "\n";
-                                        heightText = heightText + double.Parse(kLine.Substring(0x17, 9).Trim()).ToString("F5") + "\n";
+                                        heightText = heightText + double.Parse(kLine.Substring(23, 9).Trim()).ToString("F5") + "\n";
                                     }
                                     pointText = pointText + details[1].PointNum;
                                     backText = backText + "\n";
@@ -2682,12 +2680,12 @@ namespace Veldadex.Main
                                     if (gCount == 1)
                                     {
                                         gRead = double.Parse(lines[index].Substring(1, 9).Trim());
-                                        gHeight = double.Parse(lines[index].Substring(0x17, 9).Trim());
+                                        gHeight = double.Parse(lines[index].Substring(23, 9).Trim());
                                     }
                                     else if (gCount == 2)
                                     {
                                         gCount = 0;
-                                        details.Insert(0, new DataDetail(1, lines[index].Substring(0x2e, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + gRead) / 2.0, (double.Parse(lines[index].Substring(0x17, 9).Trim()) + gHeight) / 2.0));
+                                        details.Insert(0, new DataDetail(1, lines[index].Substring(46, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + gRead) / 2.0, (double.Parse(lines[index].Substring(23, 9).Trim()) + gHeight) / 2.0));
                                     }
                                 }
                                 else if (kind == "I")
@@ -2696,12 +2694,12 @@ namespace Veldadex.Main
                                     if (iCount == 1)
                                     {
                                         iRead = double.Parse(lines[index].Substring(1, 9).Trim());
-                                        iHeight = double.Parse(lines[index].Substring(0x17, 9).Trim());
+                                        iHeight = double.Parse(lines[index].Substring(23, 9).Trim());
                                     }
                                     else if (iCount == 2)
                                     {
                                         iCount = 0;
-                                        details.Add(new DataDetail(2, lines[index].Substring(0x2e, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + iRead) / 2.0, (double.Parse(lines[index].Substring(0x17, 9).Trim()) + iHeight) / 2.0));
+                                        details.Add(new DataDetail(2, lines[index].Substring(46, 8).Trim(), (double.Parse(lines[index].Substring(1, 9).Trim()) + iRead) / 2.0, (double.Parse(lines[index].Substring(23, 9).Trim()) + iHeight) / 2.0));
                                     }
                                 }
                             }
@@ -2716,11 +2714,11 @@ namespace Veldadex.Main
                             while (queue.Count > 0)
                             {
                                 string kLine = queue.Dequeue();
-                                pointText = pointText + kLine.Substring(0x2e, 8).Trim() + "\n";
+                                pointText = pointText + kLine.Substring(46, 8).Trim() + "\n";
                                 backText = backText + "\n";
                                 middleText = middleText + kLine.Substring(1, 9).Trim() + "\n";
                                 foreText = foreText + "\n";
-                                heightText = heightText + double.Parse(kLine.Substring(0x17, 9).Trim()).ToString("F5") + "\n";
+                                heightText = heightText + double.Parse(kLine.Substring(23, 9).Trim()).ToString("F5") + "\n";
                             }
                             if (details.Count >= 2)
                             {
