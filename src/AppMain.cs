@@ -103,17 +103,8 @@ namespace Veldadex.Main
 
         static AppMain()
         {
-            string[] heads = new string[4];
-            heads[0] = "1";
-            heads[1] = "1";
-            heads[2] = "";
-            heads[3] = "";
-            reportHead = heads;
-            string[] paras = new string[3];
-            paras[0] = "";
-            paras[1] = "";
-            paras[2] = "";
-            closePara = paras;
+            reportHead = new string[] { "1", "1", "", "" };
+            closePara = new string[] { "", "", "" };
         }
 
         public AppMain()
@@ -1969,7 +1960,7 @@ namespace Veldadex.Main
                         // resulting exception is caught below as a format error.
                         for (int j = 0; j < this.GetTxtData(line).Length; j++)
                         {
-                            cells[i, j] = this.GetTxtData(line)[j].ToString();
+                            cells[i, j] = this.GetTxtData(line)[j];
                         }
                     }
                 }
