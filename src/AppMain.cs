@@ -398,7 +398,7 @@ namespace Veldadex.Main
             this.barButtonItemOpenPort.Glyph = Resources.link;
             this.barButtonItemOpenPort.Id = 10;
             this.barButtonItemOpenPort.Name = "barButtonItemOpenPort";
-            this.barButtonItemOpenPort.ItemClick += new ItemClickEventHandler(this.ButtonItem_Click);
+            this.barButtonItemOpenPort.ItemClick += new ItemClickEventHandler(this.barButtonItemOpenPort_ItemClick);
             // 
             // bar2
             // 
@@ -442,7 +442,7 @@ namespace Veldadex.Main
             this.barItemForOpen.Id = 105;
             this.barItemForOpen.Name = "barItemForOpen";
             this.barItemForOpen.Tag = "open";
-            this.barItemForOpen.ItemClick += new ItemClickEventHandler(this.barSubItemOpen_ItemClick);
+            this.barItemForOpen.ItemClick += new ItemClickEventHandler(this.barItemForOpen_ItemClick);
             // 
             // barButtonItemSave
             // 
@@ -751,7 +751,7 @@ namespace Veldadex.Main
             this.Name = "AppMain";
             this.Text = "DL Data download and processor";
             this.WindowState = FormWindowState.Maximized;
-            this.Load += new EventHandler(this.FileManage_Load);
+            this.Load += new EventHandler(this.AppMain_Load);
             ((ISupportInitialize)(this.repositoryItemCmbStopBits)).EndInit();
             ((ISupportInitialize)(this.barMain)).EndInit();
             ((ISupportInitialize)(this.repositoryItemCmbPorts)).EndInit();
@@ -766,7 +766,7 @@ namespace Veldadex.Main
             // The port list is read once at load time. "Search COM" refreshes it later.
             string[] portNames = SerialPort.GetPortNames();
             // These are the offered baud rates. The text fields stay free-form, and
-            // ButtonItem_Click parses them with int.Parse and byte.Parse.
+            // barButtonItemOpenPort_ItemClick parses them with int.Parse and byte.Parse.
             string[] items = new string[] { "300", "600", "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200", "230400" };
             this.repositoryItemCmbPorts.Items.Clear();
             this.repositoryItemCmbPorts.Items.AddRange(portNames);
@@ -783,7 +783,7 @@ namespace Veldadex.Main
             this.barStaticItemTxtStatus.Caption = this.comStatus;
         }
 
-        private void FileManage_Load(object sender, EventArgs e)
+        private void AppMain_Load(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Maximized;
             this.sp = new SerialPort();
@@ -798,7 +798,7 @@ namespace Veldadex.Main
             this.repositoryItemCmbPorts.Items.AddRange(portNames);
         }
 
-        private void ButtonItem_Click(object sender, ItemClickEventArgs e)
+        private void barButtonItemOpenPort_ItemClick(object sender, ItemClickEventArgs e)
         {
             try
             {
@@ -947,7 +947,7 @@ namespace Veldadex.Main
                         return;
 
                     case "open":
-                        this.barSubItemOpen_ItemClick(sender, e);
+                        this.barItemForOpen_ItemClick(sender, e);
                         return;
 
                     case "save":
@@ -1000,7 +1000,7 @@ namespace Veldadex.Main
             this.ExportExcel();
         }
 
-        private void barSubItemOpen_ItemClick(object sender, ItemClickEventArgs e)
+        private void barItemForOpen_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Choosing No discards the edits without asking again. Cancel is not offered.
             if (this.richEditMain.Modified && (MessageBox.Show("Current text has been changed, do you want to save?", "Hint", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes))
@@ -1971,7 +1971,7 @@ namespace Veldadex.Main
                 }
                 // The unit is taken from the header: columns 16 to 17 for short lines, 19 to 20
                 // for long ones.
-                ExcelEditor.ExportTOExcel2(cells, lines.Length, this.GetUnit(lines[0]));
+                ExcelEditor.ExportToExcel(cells, lines.Length, this.GetUnit(lines[0]));
             }
         }
 

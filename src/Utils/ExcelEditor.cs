@@ -13,7 +13,7 @@ namespace Veldadex.Main.Utils
     class ExcelEditor
     {
         [STAThread]
-        public static void ExportTOExcel2(string[,] arr,int rowCount,string unit)
+        public static void ExportToExcel(string[,] arr,int rowCount,string unit)
         {
                 SaveFileDialog dlg = new SaveFileDialog();
                 dlg.Filter = "Execl files (*.xls)|*.xls";

@@ -13,7 +13,7 @@ namespace Veldadex.Main.Tests
         {
             string path = Path.GetTempFileName();
             File.WriteAllText(path, "first line\nsecond line\n");
-            WithModals(() => Call("barSubItemOpen_ItemClick"), ChooseFile(path));
+            WithModals(() => Call("barItemForOpen_ItemClick"), ChooseFile(path));
             Assert.Equal("first line\r\nsecond line\r\n", Editor.Text);
             Assert.Equal(path, Field<string>("fileName"));
         }

@@ -24,7 +24,7 @@ namespace Veldadex.Main.Tests
             Call("barButtonItemSearchPort_ItemClick");
             Assert.Contains("/dev/ttyUSB0", Field<RepositoryItemComboBox>("repositoryItemCmbPorts").Items.Cast<string>());
             Field<BarEditItem>("barEditItemPorts").EditValue = "/dev/ttyUSB0";
-            Call("ButtonItem_Click");
+            Call("barButtonItemOpenPort_ItemClick");
             Assert.Equal("opend /dev/ttyUSB0", Status);
             Assert.Equal("Disconnect", Field<BarButtonItem>("barButtonItemOpenPort").Caption);
 
@@ -37,7 +37,7 @@ namespace Veldadex.Main.Tests
             }
             Assert.Equal(record, Editor.Text);
 
-            Call("ButtonItem_Click");
+            Call("barButtonItemOpenPort_ItemClick");
             Assert.Equal("stopped /dev/ttyUSB0", Status);
             Assert.Equal("Connect", Field<BarButtonItem>("barButtonItemOpenPort").Caption);
         }
@@ -45,10 +45,10 @@ namespace Veldadex.Main.Tests
         [Fact]
         public void Connect_reports_a_port_it_cannot_open_and_a_missing_choice()
         {
-            Call("ButtonItem_Click");
+            Call("barButtonItemOpenPort_ItemClick");
             Assert.Equal("Can't open communication port, please check your settings!", Status);
             Field<BarEditItem>("barEditItemPorts").EditValue = "/dev/ttyNONE";
-            Call("ButtonItem_Click");
+            Call("barButtonItemOpenPort_ItemClick");
             Assert.StartsWith("Can't open /dev/ttyNONE: ", Status);
             Assert.Equal("Connect", Field<BarButtonItem>("barButtonItemOpenPort").Caption);
         }
