@@ -1071,7 +1071,7 @@ namespace Veldadex.Main
                 return;
             }
             this.fileName = dialog.FileName;
-            if (!(this.fileName.Trim() == ""))
+            if (this.fileName.Trim() != "")
             {
                 StreamWriter writer = null;
                 try

@@ -88,10 +88,10 @@ namespace Veldadex.Main.Utils
 
                         // Release the COM references from worksheet up to the application, after
                         // Quit, so the Excel process can exit.
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(myWorksheet);
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(myBook);
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(workbooks);
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(excel);
+                        Marshal.ReleaseComObject(myWorksheet);
+                        Marshal.ReleaseComObject(myBook);
+                        Marshal.ReleaseComObject(workbooks);
+                        Marshal.ReleaseComObject(excel);
                         GC.Collect();
                     }
 
